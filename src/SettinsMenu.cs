@@ -38,7 +38,6 @@ public class SettinsMenu : MonoBehaviour
 	
 	void OnGUI ()
 	{
-		var truth = true;
 		/// Adjust GUI elements to fit all screen resolutions using the GUI Matrix
 		float rx = Screen.width / native_width;
 		float ry = Screen.height / native_height;
@@ -60,7 +59,7 @@ public class SettinsMenu : MonoBehaviour
         // the setting and plays the click.
         if (musicToggle != isMusicOn)
         {
-            if (musicToggle== truth)
+            if (musicToggle)
             {
 				settingGame.SetMusicOn(1);
 				// Turn on music
@@ -82,7 +81,7 @@ public class SettinsMenu : MonoBehaviour
 		bool soundToggle = GUI.Toggle(soundR, isSoundOn, "", btnSound); //  TOGGLE SWITCH
         if (soundToggle != isSoundOn)
         {
-            if (soundToggle== truth)
+            if (soundToggle)
             {
 				settingGame.SetSoundOn(1);
 				// Turn on sound
